@@ -1,0 +1,6 @@
+public enum Language
+{
+    EN_US,
+    ZH_CN,
+    RU_RU,
+}

@@ -1,0 +1,5 @@
+public enum VersionType
+{
+    develop,
+    release,
+}
