@@ -24,6 +24,23 @@ public class PlatformDataAllTests
     }
 
     [Fact]
+    public void ReleaseIdsAreReleaseBuildsOnTheReleaseLoginServer()
+    {
+        foreach (PlatformData data in PlatformDataAll.all)
+        {
+            if (!data.id.ToString().EndsWith("_release"))
+                continue;
+
+            Assert.Equal(VersionType.release, data.versionType);
+            if (data.version == PlatformDataAll.JALTELIN_VERSION_SERVER)
+            {
+                Assert.Equal("login.example", data.ip);
+                Assert.InRange(data.port, 10301, 10302);
+            }
+        }
+    }
+
+    [Fact]
     public void VersionConstantsReachTheEntries()
     {
         PlatformData data = Find(PlatformDataEnum.jaltelin_uc_android_release);
