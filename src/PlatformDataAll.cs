@@ -176,7 +176,7 @@ public class PlatformDataAll
 
             #endregion
 
-            #region jaltelin develop server
+            #region jaltelin release server
 
             new PlatformData()
             {
