@@ -834,7 +834,7 @@ public class PlatformDataAll
 				host = string.Empty,
 				payCallbackUrl = "",
 				payCallbackUrlSandBox = "",
-                version = "1.2.0", //这里是硬编码没有去PCL_VERSION。目的是为了区分目录 平台区分目录
+                version = "1.2.0", //这里是硬编码没有去LORVARA_VERSION。目的是为了区分目录 平台区分目录
                 bundleVersion = string.Empty,
                 platform_gameKey = "YOUR_GAME_KEY", //golbal app id
 			},
